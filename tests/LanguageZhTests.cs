@@ -1,0 +1,14 @@
+using powerM.Resources;
+using Xunit;
+
+namespace tests
+{
+    public class LanguageZhTests
+    {
+        [Fact]
+        public void StringsComeFromTheEmbeddedResource()
+        {
+            Assert.Equal("无效的数值", LanguageZh.InvalidValue);
+        }
+    }
+}
