@@ -87,20 +87,15 @@ namespace powerM
 		private bool TakeTypedVoltage()
 		{
 			double value;
-			if (!double.TryParse(cmbVoltage.Text, out value))
+			string tip = !double.TryParse(cmbVoltage.Text, out value) ? LanguageZh.InvalidValue
+				: value < VOLTAGE_MIN || value > VOLTAGE_MAX ? LanguageZh.VoltageOverRange : null;
+			ToolTipsHide(tip == null);
+			if (tip != null)
 			{
-				ToolTipsHide(false);
-				toolTip.Show(LanguageZh.InvalidValue, cmbVoltage);
-				return false;
-			}
-			if (value < VOLTAGE_MIN || value > VOLTAGE_MAX)
-			{
-				ToolTipsHide(false);
-				toolTip.Show(LanguageZh.VoltageOverRange, cmbVoltage);
+				toolTip.Show(tip, cmbVoltage);
 				return false;
 			}
 			SetSelection((ushort)Math.Round(value * VOLTAGE_MULT));
-			ToolTipsHide(true);
 			return true;
 		}
 
@@ -146,7 +141,6 @@ namespace powerM
 			lblSet.Text = LanguageZh.StepSize;
 			btnSet.Text = LanguageZh.Set;
 			toolTip.SetToolTip(cmbVoltage, LanguageZh.InputVoltageTips);
-			cmbSet.Items.Clear();
 			cmbSet.Items.AddRange(new object[] { 1, 5, 10 });
 			cmbSet.SelectedIndex = 2;
 			SetSelection(voltage);
