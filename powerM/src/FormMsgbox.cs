@@ -123,9 +123,9 @@ namespace powerM
 		}
 
 		[DebuggerStepThrough]
-		private static void Any_Click(object b, object e)
+		private static void Any_Click(object sender, EventArgs e)
 		{
-			FormMsgbox box = (FormMsgbox)((Control)b).FindForm();
+			FormMsgbox box = (FormMsgbox)((Control)sender).FindForm();
 			if (box.style == Form1.ButtonStyle.About)
 				box.DialogResult = DialogResult.OK;
 		}

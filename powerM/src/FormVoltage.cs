@@ -108,13 +108,12 @@ namespace powerM
 		}
 
 		[DebuggerStepThrough]
-		private static void cmbVoltage_DrawItem(object b, object e)
+		private static void cmbVoltage_DrawItem(object sender, DrawItemEventArgs e)
 		{
-			DrawItemEventArgs item = (DrawItemEventArgs)e;
-			item.DrawBackground();
-			if (item.Index >= 0)
-				TextRenderer.DrawText(item.Graphics, ((ComboBox)b).Items[item.Index].ToString(), item.Font, item.Bounds, item.ForeColor, TextFormatFlags.VerticalCenter);
-			item.DrawFocusRectangle();
+			e.DrawBackground();
+			if (e.Index >= 0)
+				TextRenderer.DrawText(e.Graphics, ((ComboBox)sender).Items[e.Index].ToString(), e.Font, e.Bounds, e.ForeColor, TextFormatFlags.VerticalCenter);
+			e.DrawFocusRectangle();
 		}
 
 		public static void ToolTipsHide(bool flag)
