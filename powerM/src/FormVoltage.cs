@@ -116,9 +116,9 @@ namespace powerM
 			e.DrawFocusRectangle();
 		}
 
-		public static void ToolTipsHide(bool flag)
+		public static void ToolTipsHide(bool hide)
 		{
-			toolTip.Active = !flag;
+			toolTip.Active = !hide;
 		}
 
 		private void btnSet_KeyDown(object sender, KeyEventArgs e)
